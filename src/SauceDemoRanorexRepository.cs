@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using Ranorex;
 using Ranorex.Core;
 using Ranorex.Core.Repository;
-using Ranorex.Core.Repository.Static.Conditions;
 using Ranorex.Core.Testing;
 
 namespace SauceDemoRanorex

@@ -3,11 +3,8 @@ namespace SauceDemoRanorex {
     using System.CodeDom.Compiler;
     using Ranorex;
     using Ranorex.Core;
-    using Ranorex.Core.Reporting;
     using Ranorex.Core.Repository;
-    using Ranorex.Core.Resolver;
     using Ranorex.Core.Testing;
-    using Ranorex.Core.Repository.Capabilities;
 
     [GeneratedCode("Ranorex","12.1")]
     public class SauceDemoRanorexRepositoryFolders

@@ -3,9 +3,7 @@ namespace SauceDemoRanorex
     using Ranorex;
     using System.Windows.Forms;
     using Ranorex.Core;
-    using Ranorex.Core.Reporting;
     using Ranorex.Core.Repository;
-    using Ranorex.Core.Repository.Capabilities;
     using Ranorex.Core.Testing;
 
     /// <summary>

@@ -1,7 +1,6 @@
 using Ranorex;
 using Ranorex.Core;
 using Ranorex.Core.Repository;
-using Ranorex.Core.Resolver;
 using Ranorex.Core.Testing;
 
 namespace __RxMain
