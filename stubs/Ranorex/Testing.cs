@@ -69,14 +69,14 @@ namespace Ranorex.Core.Testing
 	}
 
 	/// <summary>
-	/// Runs the cases of the suite file that lies beside the test assembly.
+	/// Runs the cases of the suite file that lies beside the test assembly (where it was loaded from, not a shadow copy).
 	/// </summary>
 	public static class TestSuiteRunner
 	{
 		public static int Run(Type type, string commandLine)
 		{
 			var assembly = type.Assembly;
-			var suite = XDocument.Load(Path.Combine(Path.GetDirectoryName(assembly.Location), assembly.GetName().Name + ".rxtst")).Root;
+			var suite = XDocument.Load(Path.Combine(Path.GetDirectoryName(new Uri(assembly.CodeBase).LocalPath), assembly.GetName().Name + ".rxtst")).Root;
 			var modules = assembly.GetTypes().Where(t => t.GetCustomAttribute<TestModuleAttribute>() != null).ToDictionary(t => t.GetCustomAttribute<TestModuleAttribute>().Id);
 			var only = commandLine.Split(' ').Where(word => word.StartsWith("/tc:")).Select(word => word.Substring(4)).LastOrDefault();
 			var cases = suite.Elements("testcase").Where(c => only == null || (string)c.Attribute("name") == only).ToList();
