@@ -69,6 +69,7 @@ namespace Ranorex
 				var request = (HttpWebRequest)WebRequest.Create(target);
 				request.Proxy = null;
 				request.AllowAutoRedirect = false;
+				request.KeepAlive = false;
 				request.Method = method;
 				request.Headers[HttpRequestHeader.Cookie] = cookies.GetCookieHeader(url);
 				if (body != null)
