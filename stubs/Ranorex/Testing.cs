@@ -29,7 +29,6 @@ namespace Ranorex.Core.Testing
 	/// <summary>
 	/// Marks a test module; the suite file names modules by its id.
 	/// </summary>
-	[AttributeUsage(AttributeTargets.Class)]
 	public class TestModuleAttribute : Attribute
 	{
 		public TestModuleAttribute(string id, ModuleType type, int version)

@@ -117,7 +117,7 @@ namespace SauceDemo
 			else if (path == "/inventory-item.html" && Catalogue.FirstOrDefault(p => p.Id.ToString() == request.QueryString["id"]) is Product product)
 			{
 				Send(response, Page("Product", cart, "<div id=\"inventory_item_container\"><div class=\"inventory_details\"><div class=\"inventory_details_container\"><div class=\"inventory_details_img_container\"></div>"
-					+ $"<div class=\"inventory_details_desc_container\"><div class=\"inventory_details_name\">{Encode(product.Name)}</div><div class=\"inventory_details_desc\">{Encode(product.Description)}</div>{Price(product)}{Button(product, cart)}</div></div></div></div>"));
+					+ $"<div class=\"inventory_details_desc_container\"><div class=\"inventory_details_name\">{WebUtility.HtmlEncode(product.Name)}</div><div class=\"inventory_details_desc\">{WebUtility.HtmlEncode(product.Description)}</div>{Price(product)}{Button(product, cart)}</div></div></div></div>"));
 			}
 			else if (path == "/cart.html")
 			{
@@ -147,7 +147,7 @@ namespace SauceDemo
 
 		static string Label(Product product)
 		{
-			return $"<div class=\"inventory_item_label\"><a href=\"/inventory-item.html?id={product.Id}\"><div class=\"inventory_item_name\">{Encode(product.Name)}</div></a><div class=\"inventory_item_desc\">{Encode(product.Description)}</div></div>";
+			return $"<div class=\"inventory_item_label\"><a href=\"/inventory-item.html?id={product.Id}\"><div class=\"inventory_item_name\">{WebUtility.HtmlEncode(product.Name)}</div></a><div class=\"inventory_item_desc\">{WebUtility.HtmlEncode(product.Description)}</div></div>";
 		}
 
 		static string Price(Product product)
@@ -164,11 +164,6 @@ namespace SauceDemo
 			return cart.Contains(product.Id)
 				? $"<form method=\"post\"><button id=\"remove-{slug}\" name=\"remove\" value=\"{product.Id}\">Remove</button></form>"
 				: $"<form method=\"post\"><button id=\"add-to-cart-{slug}\" name=\"add\" value=\"{product.Id}\">Add to cart</button></form>";
-		}
-
-		static string Encode(string text)
-		{
-			return WebUtility.HtmlEncode(text);
 		}
 
 		static string Html(string body)
