@@ -15,7 +15,7 @@ namespace SauceDemoRanorex
 			// Enable the pause and break key to stop the test when it is running.
 			Keyboard.AbortKey = System.Windows.Forms.Keys.Pause;
 			// Run Ranorex Test Suite.
-            System.Int32 retval = 0;
+            int retval = 0;
             try
             {
                 // Returns the runner's exit code unchanged; the test suite is found by this
